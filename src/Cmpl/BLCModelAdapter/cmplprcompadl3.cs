@@ -22,6 +22,7 @@ namespace cmplprcomp_  //Namespace
     /// </summary>  
     public partial class cmplprcompadl3 : IILBO, IContext, Assembly_BLC.IIlboCallOut 
 	{  
+        private const string IlboBlcAdaptorErrPrefix = "ILBO";
 		#region ILBO BLC Adapter
         public IControl GetControl(string sControlID)
         {
