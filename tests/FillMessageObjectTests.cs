@@ -28,11 +28,11 @@ namespace cmplprcomp_.Tests
 
             FillAll();
 
-            List<string[]> Messages = ((Message)oSessionManager.GetMessageObject()).Messages;
-            Assert.Equal(new[] { "ILBO0009", "Name is required", "cmplprcompadl1 : PerformTask()", "", "5" }, Messages[0]);
-            Assert.Equal(new[] { "ILBO0009", "Name is required", "cmplprcompadl3 : PerformTask()", "", "5" }, Messages[1]);
-            Assert.Equal(new[] { "ILBO0009", "Name is required", "ScreenEventHandler : PerformTask()", "", "5" }, Messages[2]);
-            Assert.Equal(3, Messages.Count);
+            List<string[]> oMessages = ((Message)oSessionManager.GetMessageObject()).Messages;
+            Assert.Equal(new[] { "ILBO0009", "Name is required", "cmplprcompadl1 : PerformTask()", "", "5" }, oMessages[0]);
+            Assert.Equal(new[] { "ILBO0009", "Name is required", "cmplprcompadl3 : PerformTask()", "", "5" }, oMessages[1]);
+            Assert.Equal(new[] { "ILBO0009", "Name is required", "ScreenEventHandler : PerformTask()", "", "5" }, oMessages[2]);
+            Assert.Equal(3, oMessages.Count);
         }
 
         [Fact]
