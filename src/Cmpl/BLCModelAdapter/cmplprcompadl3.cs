@@ -1458,7 +1458,7 @@ namespace cmplprcomp_  //Namespace
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplprcompadl3 : PreProcess1()", IlboBlcAdaptorErrPrefix + "0011", exx.Message);
+                FillMessageObject("cmplprcompadl3 : PreProcess2()", IlboBlcAdaptorErrPrefix + "0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1474,7 +1474,7 @@ namespace cmplprcomp_  //Namespace
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplprcompadl3 : PreProcess1()", IlboBlcAdaptorErrPrefix + "0011", exx.Message);
+                FillMessageObject("cmplprcompadl3 : PreProcess2()", IlboBlcAdaptorErrPrefix + "0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1586,7 +1586,7 @@ namespace cmplprcomp_  //Namespace
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplprcompadl3 : PreProcess1()", IlboBlcAdaptorErrPrefix + "0011", exx.Message);
+                FillMessageObject("cmplprcompadl3 : PreProcess3()", IlboBlcAdaptorErrPrefix + "0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1602,7 +1602,7 @@ namespace cmplprcomp_  //Namespace
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplprcompadl3 : PreProcess1()", IlboBlcAdaptorErrPrefix + "0011", exx.Message);
+                FillMessageObject("cmplprcompadl3 : PreProcess3()", IlboBlcAdaptorErrPrefix + "0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

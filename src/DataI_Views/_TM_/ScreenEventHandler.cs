@@ -1331,7 +1331,7 @@ public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dict
 			    #endregion
 			}catch(Exception ex)
 			{
-			    FillMessageObject("cmplprcompmain : PreProcess1()", "ILBO0011", ex.Message);
+			    FillMessageObject("cmplprcompmain : PreProcess2()", "ILBO0012", ex.Message);
 			    throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1345,7 +1345,7 @@ public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable ht
 			    #endregion
 			}catch(Exception ex)
 			{
-			    FillMessageObject("cmplprcompmain : PreProcess1()", "ILBO0011", ex.Message);
+			    FillMessageObject("cmplprcompmain : PreProcess2()", "ILBO0012", ex.Message);
 			    throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1456,7 +1456,7 @@ public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dict
 			    #endregion
 			}catch(Exception ex)
 			{
-			    FillMessageObject("cmplprcompmain : PreProcess1()", "ILBO0011", ex.Message);
+			    FillMessageObject("cmplprcompmain : PreProcess3()", "ILBO0013", ex.Message);
 			    throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1470,7 +1470,7 @@ public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable ht
 			    #endregion
 			}catch(Exception ex)
 			{
-			    FillMessageObject("cmplprcompmain : PreProcess1()", "ILBO0011", ex.Message);
+			    FillMessageObject("cmplprcompmain : PreProcess3()", "ILBO0013", ex.Message);
 			    throw new Exception(ex.Message,ex);
 			}
 			return true;

@@ -1432,7 +1432,7 @@ namespace cmplprcomp_
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("cmplprcompadl1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplprcompadl1 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1445,7 +1445,7 @@ namespace cmplprcomp_
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("cmplprcompadl1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplprcompadl1 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1538,7 +1538,7 @@ namespace cmplprcomp_
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("cmplprcompadl1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplprcompadl1 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1552,7 +1552,7 @@ namespace cmplprcomp_
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("cmplprcompadl1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplprcompadl1 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
