@@ -227,9 +227,9 @@ namespace cmplprcomp_  //Namespace
         {
             try
             {                
-                string disPlayURL = "";
+                string sDisplayURL = "";
               
-                return disPlayURL;
+                return sDisplayURL;
             }
             catch (Exception exx)
             {
@@ -1951,10 +1951,10 @@ namespace cmplprcomp_  //Namespace
         {
             try
             {
-                string disPlayURL = "";
+                string sDisplayURL = "";
 
 
-                return disPlayURL;
+                return sDisplayURL;
             }
             catch (Exception exx)
             {
@@ -1967,10 +1967,10 @@ namespace cmplprcomp_  //Namespace
         {
             try
             {
-                string disPlayURL = "";
+                string sDisplayURL = "";
 
 
-                return disPlayURL;
+                return sDisplayURL;
             }
             catch (Exception exx)
             {
@@ -1983,10 +1983,10 @@ namespace cmplprcomp_  //Namespace
         {
             try
             {
-                string disPlayURL = "";
+                string sDisplayURL = "";
 
 
-                return disPlayURL;
+                return sDisplayURL;
             }
             catch (Exception exx)
             {
